@@ -681,7 +681,7 @@ namespace PELDATIA.Paymentv3
             // Only the exact lowercase string "true" counts as success. "True", "1" or any other
             // text in the IsSuccess element is treated as a failed request and throws, even when
             // the XML itself parsed.
-            if (subResponse == null || !subResponse.IsSuccess.Equals("true"))
+            if (subResponse == null || !"true".Equals(subResponse.IsSuccess))
             {
                 throw new InvalidResponseException("SubscriptionRaw Details Request Failed");
             }
@@ -883,8 +883,9 @@ namespace PELDATIA.Paymentv3
 		{
 			// Each read builds a new Random and draws a fresh non-negative int, so the value is
 			// not stable between reads, for example ML1804289383 on one read and another number on
-			// the next. JSONSerialize reads it once, giving one value per payload.
-			get { return "ML" + new Random().Next(); }
+			// the next. JSONSerialize reads it once, giving one value per payload. The Random is
+			// seeded from a new Guid, not the clock, so requests made within one tick still differ.
+			get { return "ML" + new Random(Guid.NewGuid().GetHashCode()).Next(); }
 		}
 
 		/// <summary>
