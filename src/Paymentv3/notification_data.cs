@@ -697,7 +697,7 @@ namespace PELDATIA.Paymentv3
             details.GrossAmount = subResponse.GrossAmount;
             details.IsActiveSubscription = subResponse.IsActiveSubscription;
             details.IsSuccess = subResponse.IsSuccess;
-            details.Recurrences = subResponse.Recurrences; ;
+            details.Recurrences = subResponse.Recurrences;
             details.RecurrencesLeft = subResponse.RecurrencesLeft;
             details.Status = subResponse.Status;
             details.Version = subResponse.Version;
